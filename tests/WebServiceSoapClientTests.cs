@@ -11,13 +11,14 @@ public class WebServiceSoapClientTests : IDisposable {
     const string Ali = "ali", AliPass = "pass-a", AliToken = "token-a", AliLine = "1001", SaraLine = "2002";
     readonly SmsService service;
     readonly WebServiceSoapClient client;
+    readonly string url;
 
     public WebServiceSoapClientTests() {
         string accounts = Path.GetTempFileName();
         File.WriteAllText(accounts, "# user password token credit line\nali pass-a token-a 10 1001\nsara pass-s token-s 3 2002 # short of credit\n");
         var probe = new TcpListener(IPAddress.Loopback, 0);
         probe.Start();
-        string url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
+        url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
         probe.Stop();
         service = new SmsService(accounts);
         service.Start(url);
@@ -32,6 +33,11 @@ public class WebServiceSoapClientTests : IDisposable {
     [Fact]
     public void GetCreditGivesTheAccountsCredit() {
         Assert.Equal(10, client.GetCredit(Ali, AliPass));
+    }
+
+    [Fact]
+    public void AClientFromTheAppConfigCallsTheService() {
+        Assert.Equal(10, new WebServiceSoapClient("WebServiceSoap", url).GetCredit(Ali, AliPass));
     }
 
     [Fact]
