@@ -35,9 +35,9 @@ namespace SmsWebService {
         }
 
         static void Main(string[] args) {
-            var service = new SmsService(args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "accounts.txt"));
-            service.Start(args.Length > 0 ? args[0] : "http://127.0.0.1:8080/");
-            Console.WriteLine("SMS web service listening on " + (args.Length > 0 ? args[0] : "http://127.0.0.1:8080/"));
+            string prefix = args.Length > 0 ? args[0] : "http://127.0.0.1:8080/";
+            new SmsService(args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "accounts.txt")).Start(prefix);
+            Console.WriteLine("SMS web service listening on " + prefix);
             Thread.Sleep(Timeout.Infinite);
         }
 
