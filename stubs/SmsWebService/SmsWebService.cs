@@ -44,7 +44,13 @@ namespace SmsWebService {
         public void Start(string prefix) {
             listener.Prefixes.Add(prefix);
             listener.Start();
-            new Thread(() => { while (listener.IsListening) Answer(listener.GetContext()); }) { IsBackground = true }.Start();
+            new Thread(() => {
+                try {
+                    while (true) Answer(listener.GetContext());
+                } catch (Exception) {
+                    // GetContext throws once Stop has closed the listener.
+                }
+            }) { IsBackground = true }.Start();
         }
 
         public void Stop() {
